@@ -201,9 +201,8 @@ namespace Percentage
             int secondsSince1970 = BitConverter.ToInt32(b, i + c_LinkerTimestampOffset);
             DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0);
             dt = dt.AddSeconds(secondsSince1970);
-            // Only whole hours of the local UTC offset are added, so any minutes part of a zone
-            // offset is dropped from the displayed build date.
-            dt = dt.AddHours(TimeZone.CurrentTimeZone.GetUtcOffset(dt).Hours);
+            // The whole local UTC offset is added, minutes included (India +5:30, for example).
+            dt = dt.Add(TimeZone.CurrentTimeZone.GetUtcOffset(dt));
             return dt;
         }
 

@@ -994,8 +994,11 @@ namespace Percentage
                         Info.Show();
                         Info.BringToFront();
                         Info.Update();
+                        // Under Mono the notice is mapped and painted only when its window
+                        // events are processed, which Update() alone does not do.
+                        Application.DoEvents();
                         // Sleep blocks the UI thread for one second while the notice stays
-                        // visible. Update() before it forces the notice to paint first.
+                        // visible. Update() and DoEvents() before it make the notice paint first.
                         Thread.Sleep(1000);
                         Info.Close();
                     }

@@ -86,7 +86,7 @@ namespace Percentage
         private CalculateException Error(string message)
         {
             string token = Token;
-            if (!IsDigit(pos) && token != "e" && token != "pi" && "+-*/^()".IndexOf(token) < 0 && token[0] != EndMark)
+            if (!IsDigit(pos) && token != "e" && token != "pi" && "+-*/^()".IndexOf(token[0]) < 0 && token[0] != EndMark)
                 message = "\"" + token + "\" ist unbekannt.";
             return new CalculateException(message, pos);
         }

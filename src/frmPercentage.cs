@@ -540,9 +540,10 @@ namespace Percentage
             {
                 // Pressing "=" again on a displayed result must not overwrite the expression that
                 // "«" restores. So prevCalcString is only replaced when the display differs from
-                // the bare last result. The "~" prefix is stripped so a restored text never starts
-                // with it.
-                if (tb1Display.Text != res1.ToString())
+                // the last result as shown, rounded to the current decimal places and without its
+                // "~". The "~" prefix is stripped so a restored text never starts with it.
+                double shownResult = (tbDecPlaces.Value >= 0) ? Math.Round(res1, tbDecPlaces.Value) : res1;
+                if (tb1Display.Text.Replace("~", "") != shownResult.ToString())
                     prevCalcString = tb1Display.Text.Trim().Replace("~", "");
 
                 res1 = calcInstance.Evaluate(tb1Display.Text);

@@ -88,6 +88,10 @@ namespace Percentage.Tests
             Assert.Equal("7", Text("tb1Display"));
             Click("btnStdRes", "btnStdBack");
             Assert.Equal("1+2*3", Text("tb1Display"));
+            // A second "=" on a rounded "~" result keeps the expression as well.
+            CmdKey(Keys.F12);
+            Click("btnStdDiv", "btnStd9", "btnStdRes", "btnStdRes", "btnStdBack");
+            Assert.Equal("1+2*3/9", Text("tb1Display"));
         }
 
         [Fact]

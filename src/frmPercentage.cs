@@ -54,7 +54,7 @@ namespace Percentage
         private System.Windows.Forms.Button btnStdHelp;
         private System.Windows.Forms.Button btnStdComma;
         private System.Windows.Forms.Panel pnl1DisplayBkgr;
-        private System.Windows.Forms.TabPage tbProzentsatz;
+        private System.Windows.Forms.TabPage tpProzentsatz;
         private System.Windows.Forms.TabPage tpProzentzuwachs;
         private System.Windows.Forms.Panel pnl2Background;
         private System.Windows.Forms.Label lbl2Result;
@@ -69,23 +69,23 @@ namespace Percentage
         private System.Windows.Forms.TextBox tb3ValueX;
         private System.Windows.Forms.TextBox tb3ValueY;
         private System.Windows.Forms.Label lbl3Percent;
-        private System.Windows.Forms.Label lb3ValueY;
+        private System.Windows.Forms.Label lbl3ValueY;
         private System.Windows.Forms.Label lbl3ValueX;
         private System.Windows.Forms.TextBox tb3Result;
         private System.Windows.Forms.Label lbl2Caption;
         private System.Windows.Forms.Label lbl3Caption;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Panel pnl4Background;
+        private System.Windows.Forms.Label lbl4Caption;
         private System.Windows.Forms.Label lbl4Result;
         private System.Windows.Forms.TextBox tb4FirstValue;
         private System.Windows.Forms.TextBox tb4SecndValue;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lbl4Outcome;
+        private System.Windows.Forms.Label lbl4SecndValue;
+        private System.Windows.Forms.Label lbl4FirstValue;
         private System.Windows.Forms.TextBox tb4Result;
         private System.Windows.Forms.TabPage tpProzentabzug;
-        private System.Windows.Forms.Panel pnl5Caption;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel pnl5Background;
+        private System.Windows.Forms.Label lbl5Caption;
         private System.Windows.Forms.Label lbl5Result;
         private System.Windows.Forms.TextBox tb5First;
         private System.Windows.Forms.TextBox tb5Secnd;
@@ -1061,14 +1061,14 @@ namespace Percentage
             this.lbl6Secnd = new System.Windows.Forms.Label();
             this.lbl6First = new System.Windows.Forms.Label();
             this.tb6Result = new System.Windows.Forms.TextBox();
-            this.tbProzentsatz = new System.Windows.Forms.TabPage();
+            this.tpProzentsatz = new System.Windows.Forms.TabPage();
             this.pnl3Background = new System.Windows.Forms.Panel();
             this.lbl3Caption = new System.Windows.Forms.Label();
             this.lbl3Result = new System.Windows.Forms.Label();
             this.tb3ValueX = new System.Windows.Forms.TextBox();
             this.tb3ValueY = new System.Windows.Forms.TextBox();
             this.lbl3Percent = new System.Windows.Forms.Label();
-            this.lb3ValueY = new System.Windows.Forms.Label();
+            this.lbl3ValueY = new System.Windows.Forms.Label();
             this.lbl3ValueX = new System.Windows.Forms.Label();
             this.tb3Result = new System.Windows.Forms.TextBox();
             this.tpProzentwert = new System.Windows.Forms.TabPage();
@@ -1082,8 +1082,8 @@ namespace Percentage
             this.lbl2Percent = new System.Windows.Forms.Label();
             this.tb2Result = new System.Windows.Forms.TextBox();
             this.tpProzentabzug = new System.Windows.Forms.TabPage();
-            this.pnl5Caption = new System.Windows.Forms.Panel();
-            this.label3 = new System.Windows.Forms.Label();
+            this.pnl5Background = new System.Windows.Forms.Panel();
+            this.lbl5Caption = new System.Windows.Forms.Label();
             this.lbl5Result = new System.Windows.Forms.Label();
             this.tb5First = new System.Windows.Forms.TextBox();
             this.tb5Secnd = new System.Windows.Forms.TextBox();
@@ -1092,14 +1092,14 @@ namespace Percentage
             this.lbl5First = new System.Windows.Forms.Label();
             this.tb5Result = new System.Windows.Forms.TextBox();
             this.tpProzentzuwachs = new System.Windows.Forms.TabPage();
-            this.panel1 = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.pnl4Background = new System.Windows.Forms.Panel();
+            this.lbl4Caption = new System.Windows.Forms.Label();
             this.lbl4Result = new System.Windows.Forms.Label();
             this.tb4FirstValue = new System.Windows.Forms.TextBox();
             this.tb4SecndValue = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lbl4Outcome = new System.Windows.Forms.Label();
+            this.lbl4SecndValue = new System.Windows.Forms.Label();
+            this.lbl4FirstValue = new System.Windows.Forms.Label();
             this.tb4Result = new System.Windows.Forms.TextBox();
             this.tpHinweis = new System.Windows.Forms.TabPage();
             this.pnl7Info = new System.Windows.Forms.Panel();
@@ -1116,14 +1116,14 @@ namespace Percentage
             this.tlpRechner.SuspendLayout();
             this.tpGrundwert.SuspendLayout();
             this.pnl6Background.SuspendLayout();
-            this.tbProzentsatz.SuspendLayout();
+            this.tpProzentsatz.SuspendLayout();
             this.pnl3Background.SuspendLayout();
             this.tpProzentwert.SuspendLayout();
             this.pnl2Background.SuspendLayout();
             this.tpProzentabzug.SuspendLayout();
-            this.pnl5Caption.SuspendLayout();
+            this.pnl5Background.SuspendLayout();
             this.tpProzentzuwachs.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnl4Background.SuspendLayout();
             this.tpHinweis.SuspendLayout();
             this.pnl7Info.SuspendLayout();
             this.pnl7Background.SuspendLayout();
@@ -1156,7 +1156,7 @@ namespace Percentage
             this.tcMenue.Appearance = System.Windows.Forms.TabAppearance.Buttons;
             this.tcMenue.Controls.Add(this.tpRechner);
             this.tcMenue.Controls.Add(this.tpGrundwert);
-            this.tcMenue.Controls.Add(this.tbProzentsatz);
+            this.tcMenue.Controls.Add(this.tpProzentsatz);
             this.tcMenue.Controls.Add(this.tpProzentwert);
             this.tcMenue.Controls.Add(this.tpProzentabzug);
             this.tcMenue.Controls.Add(this.tpProzentzuwachs);
@@ -1620,15 +1620,15 @@ namespace Percentage
             this.tb6Result.TabIndex = 5;
             this.toolTipRechner.SetToolTip(this.tb6Result, "Ausgangswert  (100%)");
             // 
-            // tbProzentsatz
+            // tpProzentsatz
             // 
-            this.tbProzentsatz.Controls.Add(this.pnl3Background);
-            this.tbProzentsatz.Location = new System.Drawing.Point(4, 5);
-            this.tbProzentsatz.Name = "tbProzentsatz";
-            this.tbProzentsatz.Size = new System.Drawing.Size(245, 244);
-            this.tbProzentsatz.TabIndex = 2;
-            this.tbProzentsatz.Text = "tabPage3";
-            this.tbProzentsatz.UseVisualStyleBackColor = true;
+            this.tpProzentsatz.Controls.Add(this.pnl3Background);
+            this.tpProzentsatz.Location = new System.Drawing.Point(4, 5);
+            this.tpProzentsatz.Name = "tpProzentsatz";
+            this.tpProzentsatz.Size = new System.Drawing.Size(245, 244);
+            this.tpProzentsatz.TabIndex = 2;
+            this.tpProzentsatz.Text = "tabPage3";
+            this.tpProzentsatz.UseVisualStyleBackColor = true;
             // 
             // pnl3Background
             // 
@@ -1638,7 +1638,7 @@ namespace Percentage
             this.pnl3Background.Controls.Add(this.tb3ValueX);
             this.pnl3Background.Controls.Add(this.tb3ValueY);
             this.pnl3Background.Controls.Add(this.lbl3Percent);
-            this.pnl3Background.Controls.Add(this.lb3ValueY);
+            this.pnl3Background.Controls.Add(this.lbl3ValueY);
             this.pnl3Background.Controls.Add(this.lbl3ValueX);
             this.pnl3Background.Controls.Add(this.tb3Result);
             this.pnl3Background.Location = new System.Drawing.Point(0, 0);
@@ -1703,15 +1703,15 @@ namespace Percentage
             this.lbl3Percent.Text = "Prozentsatz:";
             this.lbl3Percent.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // lb3ValueY
+            // lbl3ValueY
             // 
-            this.lb3ValueY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lb3ValueY.Location = new System.Drawing.Point(8, 96);
-            this.lb3ValueY.Name = "lb3ValueY";
-            this.lb3ValueY.Size = new System.Drawing.Size(96, 23);
-            this.lb3ValueY.TabIndex = 18;
-            this.lb3ValueY.Text = "Grundwert (y):";
-            this.lb3ValueY.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbl3ValueY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl3ValueY.Location = new System.Drawing.Point(8, 96);
+            this.lbl3ValueY.Name = "lbl3ValueY";
+            this.lbl3ValueY.Size = new System.Drawing.Size(96, 23);
+            this.lbl3ValueY.TabIndex = 18;
+            this.lbl3ValueY.Text = "Grundwert (y):";
+            this.lbl3ValueY.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // lbl3ValueX
             // 
@@ -1855,7 +1855,7 @@ namespace Percentage
             // 
             // tpProzentabzug
             // 
-            this.tpProzentabzug.Controls.Add(this.pnl5Caption);
+            this.tpProzentabzug.Controls.Add(this.pnl5Background);
             this.tpProzentabzug.Location = new System.Drawing.Point(4, 5);
             this.tpProzentabzug.Name = "tpProzentabzug";
             this.tpProzentabzug.Size = new System.Drawing.Size(245, 244);
@@ -1863,31 +1863,31 @@ namespace Percentage
             this.tpProzentabzug.Text = "tabPage5";
             this.tpProzentabzug.UseVisualStyleBackColor = true;
             // 
-            // pnl5Caption
+            // pnl5Background
             // 
-            this.pnl5Caption.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.pnl5Caption.Controls.Add(this.label3);
-            this.pnl5Caption.Controls.Add(this.lbl5Result);
-            this.pnl5Caption.Controls.Add(this.tb5First);
-            this.pnl5Caption.Controls.Add(this.tb5Secnd);
-            this.pnl5Caption.Controls.Add(this.lbl5Outcome);
-            this.pnl5Caption.Controls.Add(this.lbl5Secnd);
-            this.pnl5Caption.Controls.Add(this.lbl5First);
-            this.pnl5Caption.Controls.Add(this.tb5Result);
-            this.pnl5Caption.Location = new System.Drawing.Point(0, 0);
-            this.pnl5Caption.Name = "pnl5Caption";
-            this.pnl5Caption.Size = new System.Drawing.Size(245, 244);
-            this.pnl5Caption.TabIndex = 2;
+            this.pnl5Background.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnl5Background.Controls.Add(this.lbl5Caption);
+            this.pnl5Background.Controls.Add(this.lbl5Result);
+            this.pnl5Background.Controls.Add(this.tb5First);
+            this.pnl5Background.Controls.Add(this.tb5Secnd);
+            this.pnl5Background.Controls.Add(this.lbl5Outcome);
+            this.pnl5Background.Controls.Add(this.lbl5Secnd);
+            this.pnl5Background.Controls.Add(this.lbl5First);
+            this.pnl5Background.Controls.Add(this.tb5Result);
+            this.pnl5Background.Location = new System.Drawing.Point(0, 0);
+            this.pnl5Background.Name = "pnl5Background";
+            this.pnl5Background.Size = new System.Drawing.Size(245, 244);
+            this.pnl5Background.TabIndex = 2;
             // 
-            // label3
+            // lbl5Caption
             // 
-            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3.Location = new System.Drawing.Point(8, 3);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(228, 37);
-            this.label3.TabIndex = 24;
-            this.label3.Text = "Wieviel ist X plus/minus Y Prozent ?";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbl5Caption.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl5Caption.Location = new System.Drawing.Point(8, 3);
+            this.lbl5Caption.Name = "lbl5Caption";
+            this.lbl5Caption.Size = new System.Drawing.Size(228, 37);
+            this.lbl5Caption.TabIndex = 24;
+            this.lbl5Caption.Text = "Wieviel ist X plus/minus Y Prozent ?";
+            this.lbl5Caption.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lbl5Result
             // 
@@ -1971,7 +1971,7 @@ namespace Percentage
             // 
             // tpProzentzuwachs
             // 
-            this.tpProzentzuwachs.Controls.Add(this.panel1);
+            this.tpProzentzuwachs.Controls.Add(this.pnl4Background);
             this.tpProzentzuwachs.Location = new System.Drawing.Point(4, 5);
             this.tpProzentzuwachs.Name = "tpProzentzuwachs";
             this.tpProzentzuwachs.Size = new System.Drawing.Size(245, 244);
@@ -1979,31 +1979,31 @@ namespace Percentage
             this.tpProzentzuwachs.Text = "tabPage4";
             this.tpProzentzuwachs.UseVisualStyleBackColor = true;
             // 
-            // panel1
+            // pnl4Background
             // 
-            this.panel1.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.panel1.Controls.Add(this.label1);
-            this.panel1.Controls.Add(this.lbl4Result);
-            this.panel1.Controls.Add(this.tb4FirstValue);
-            this.panel1.Controls.Add(this.tb4SecndValue);
-            this.panel1.Controls.Add(this.label2);
-            this.panel1.Controls.Add(this.label4);
-            this.panel1.Controls.Add(this.label5);
-            this.panel1.Controls.Add(this.tb4Result);
-            this.panel1.Location = new System.Drawing.Point(0, 0);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(245, 244);
-            this.panel1.TabIndex = 1;
+            this.pnl4Background.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnl4Background.Controls.Add(this.lbl4Caption);
+            this.pnl4Background.Controls.Add(this.lbl4Result);
+            this.pnl4Background.Controls.Add(this.tb4FirstValue);
+            this.pnl4Background.Controls.Add(this.tb4SecndValue);
+            this.pnl4Background.Controls.Add(this.lbl4Outcome);
+            this.pnl4Background.Controls.Add(this.lbl4SecndValue);
+            this.pnl4Background.Controls.Add(this.lbl4FirstValue);
+            this.pnl4Background.Controls.Add(this.tb4Result);
+            this.pnl4Background.Location = new System.Drawing.Point(0, 0);
+            this.pnl4Background.Name = "pnl4Background";
+            this.pnl4Background.Size = new System.Drawing.Size(245, 244);
+            this.pnl4Background.TabIndex = 1;
             // 
-            // label1
+            // lbl4Caption
             // 
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(8, 3);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(228, 37);
-            this.label1.TabIndex = 24;
-            this.label1.Text = "X sind wieviel Prozent mehr als Y ?";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbl4Caption.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl4Caption.Location = new System.Drawing.Point(8, 3);
+            this.lbl4Caption.Name = "lbl4Caption";
+            this.lbl4Caption.Size = new System.Drawing.Size(228, 37);
+            this.lbl4Caption.TabIndex = 24;
+            this.lbl4Caption.Text = "X sind wieviel Prozent mehr als Y ?";
+            this.lbl4Caption.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lbl4Result
             // 
@@ -2042,35 +2042,35 @@ namespace Percentage
             this.tb4SecndValue.Leave += new System.EventHandler(this.tb4SecndValue_Leave);
             this.tb4SecndValue.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tb4SecndValue_MouseUp);
             // 
-            // label2
+            // lbl4Outcome
             // 
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(3, 130);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(101, 38);
-            this.label2.TabIndex = 19;
-            this.label2.Text = "Zu- (+) oder Ab-\r\nnahme (-) in %:";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbl4Outcome.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl4Outcome.Location = new System.Drawing.Point(3, 130);
+            this.lbl4Outcome.Name = "lbl4Outcome";
+            this.lbl4Outcome.Size = new System.Drawing.Size(101, 38);
+            this.lbl4Outcome.TabIndex = 19;
+            this.lbl4Outcome.Text = "Zu- (+) oder Ab-\r\nnahme (-) in %:";
+            this.lbl4Outcome.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // label4
+            // lbl4SecndValue
             // 
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label4.Location = new System.Drawing.Point(6, 96);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(98, 23);
-            this.label4.TabIndex = 18;
-            this.label4.Text = "Grundwert (y):";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbl4SecndValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl4SecndValue.Location = new System.Drawing.Point(6, 96);
+            this.lbl4SecndValue.Name = "lbl4SecndValue";
+            this.lbl4SecndValue.Size = new System.Drawing.Size(98, 23);
+            this.lbl4SecndValue.TabIndex = 18;
+            this.lbl4SecndValue.Text = "Grundwert (y):";
+            this.lbl4SecndValue.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // label5
+            // lbl4FirstValue
             // 
-            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label5.Location = new System.Drawing.Point(5, 51);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(99, 21);
-            this.label5.TabIndex = 17;
-            this.label5.Text = "Prozentwert (x):";
-            this.label5.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbl4FirstValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl4FirstValue.Location = new System.Drawing.Point(5, 51);
+            this.lbl4FirstValue.Name = "lbl4FirstValue";
+            this.lbl4FirstValue.Size = new System.Drawing.Size(99, 21);
+            this.lbl4FirstValue.TabIndex = 17;
+            this.lbl4FirstValue.Text = "Prozentwert (x):";
+            this.lbl4FirstValue.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // tb4Result
             // 
@@ -2198,18 +2198,18 @@ namespace Percentage
             this.tpGrundwert.ResumeLayout(false);
             this.pnl6Background.ResumeLayout(false);
             this.pnl6Background.PerformLayout();
-            this.tbProzentsatz.ResumeLayout(false);
+            this.tpProzentsatz.ResumeLayout(false);
             this.pnl3Background.ResumeLayout(false);
             this.pnl3Background.PerformLayout();
             this.tpProzentwert.ResumeLayout(false);
             this.pnl2Background.ResumeLayout(false);
             this.pnl2Background.PerformLayout();
             this.tpProzentabzug.ResumeLayout(false);
-            this.pnl5Caption.ResumeLayout(false);
-            this.pnl5Caption.PerformLayout();
+            this.pnl5Background.ResumeLayout(false);
+            this.pnl5Background.PerformLayout();
             this.tpProzentzuwachs.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
+            this.pnl4Background.ResumeLayout(false);
+            this.pnl4Background.PerformLayout();
             this.tpHinweis.ResumeLayout(false);
             this.pnl7Info.ResumeLayout(false);
             this.pnl7Info.PerformLayout();

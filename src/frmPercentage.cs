@@ -492,7 +492,7 @@ namespace Percentage
             if (e.KeyCode == Keys.F1)
                 this.btnStdHelp.PerformClick();
 
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
                 CalcRechner();

@@ -121,9 +121,8 @@ namespace Percentage
             // lbxMenue_SelectedIndexChanged.
             lbxMenue.SelectedIndex = 0;
 
-            Version getAssemblyVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-            System.Reflection.AssemblyDescriptionAttribute asmInfo = (System.Reflection.AssemblyDescriptionAttribute)System.Attribute.GetCustomAttribute(typeof(frmPercentage).Assembly, typeof(System.Reflection.AssemblyDescriptionAttribute));
-            this.lbl7Version.Text = "Version " + getAssemblyVersion.ToString() + " (" + RetrieveLinkerTimestamp().ToString("d.M.yyyy") + ")";
+            Version assemblyVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+            this.lbl7Version.Text = "Version " + assemblyVersion.ToString() + " (" + RetrieveLinkerTimestamp().ToString("d.M.yyyy") + ")";
 
             // "«", "C" and "+/-" start disabled. TextChanged and the first calculation enable
             // them.

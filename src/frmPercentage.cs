@@ -404,7 +404,7 @@ namespace Percentage
             // EndsWithNumber returns the length of the trailing number, including its spaces and
             // closing brackets. It returns 0 when the text does not end in a number, and then
             // nothing is changed.
-            int lenLastNr = Percentage.frmPercentage.EndsWithNumber(str);
+            int lenLastNr = EndsWithNumber(str);
             if (lenLastNr > 0)
             {
                 int lenStr = str.Length;
@@ -437,15 +437,15 @@ namespace Percentage
 
         public static int EndsWithNumber(string source)
         {
-            string deDE;
-            string decplaces = @"[.,]";
+            string lastNumberPattern;
+            string decSeparator = @"[.,]";
             // The negative lookbehind stops a match from starting inside a run of digits. It also
             // stops it from starting after digits followed by spaces, so only the whole last
             // number matches. An optional leading minus is part of the match, which lets "+/-"
             // flip a negative number back.
-            deDE = @"(?<!\d+\s*)-?\d{1,}" + decplaces + @"{0,1}\d{0,}[\s*\)]*$";
+            lastNumberPattern = @"(?<!\d+\s*)-?\d{1,}" + decSeparator + @"{0,1}\d{0,}[\s*\)]*$";
 
-            Match m = Regex.Match(source, deDE);
+            Match m = Regex.Match(source, lastNumberPattern);
 
             if (m.Success)
                 return m.Length;
@@ -523,7 +523,7 @@ namespace Percentage
             {
                 this.btnStdClear.Enabled = false;
             }
-            if (Percentage.frmPercentage.EndsWithNumber(tb1Display.Text) > 0)
+            if (EndsWithNumber(tb1Display.Text) > 0)
             {
                 this.btnStdConvert.Enabled = true;
             }
@@ -983,7 +983,7 @@ namespace Percentage
                     // SetText throws, a later call tries again.
                     resultFromClipboard = resultToClipboard;
                     string resString = @"Zwischenablage: " + text + ".";
-                    using (Percentage.frmMessage Info = new Percentage.frmMessage(resString))
+                    using (frmMessage Info = new frmMessage(resString))
                     {
                         // The notice is sized to its text plus 24 px and centred over the client
                         // area of this form.
